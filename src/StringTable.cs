@@ -392,7 +392,7 @@ namespace Text.Resources
             // So a wrong offset or a slice that splits a character gives wrong text rather than an
             // error. A slice that runs past the end of the array does throw
             // ArgumentOutOfRangeException.
-            string value = System.Text.Encoding.UTF8.GetString(EncodedBytes, offset, length);
+            string value = Encoding.UTF8.GetString(EncodedBytes, offset, length);
 
             // Nothing locks this write. Two threads asking for the same entry at once may both
             // decode it. Both store equal text, so the last write wins and callers see the same
